@@ -1,0 +1,9 @@
+namespace Brimerel.MIP.Reader.Alpha.ExecutionEngine
+{
+    /// <summary>
+    /// Protocol runner of this reader model.
+    /// </summary>
+    public class ProtocolRunner : IProtocolRunner
+    {
+    }
+}
