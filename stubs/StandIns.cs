@@ -1,4 +1,4 @@
-// Stand-in for the platform that loads this module: its contracts, with the members this module calls.
+// Stand-ins for the platform and the reader family's shared catalog: called members only, no shared parts.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition.Registration;
@@ -28,4 +28,13 @@ namespace Brimerel.MIP.Platform.Instrument
 {
     public interface IInstrumentCommunication { }
     public interface ISimulator { }
+}
+
+namespace Brimerel.MIP.Reader.Container
+{
+    public static class SharedCatalog
+    {
+        public static void AddRegistrations(RegistrationBuilder reg) { }
+        public static IEnumerable<Type> Types() { return Type.EmptyTypes; }
+    }
 }
