@@ -11,26 +11,26 @@ using Xunit;
 
 public class ModuleTests
 {
+    private readonly CompositionContainer _container = new CompositionContainer(VarioskanLuxCatalog.Catalog);
+
     [Fact]
     public void CatalogGivesEachContractAsItsOwnClass()
     {
-        CompositionContainer container = new CompositionContainer(VarioskanLuxCatalog.Catalog);
-        Assert.IsType<USBCommunication>(container.GetExportedValue<IInstrumentCommunication>());
-        Assert.IsType<Instrument>(container.GetExportedValue<IInstrument>());
-        Assert.IsType<AlphaSimulator>(container.GetExportedValue<ISimulator>());
-        Assert.IsType<ProtocolRunner>(container.GetExportedValue<IProtocolRunner>());
-        Assert.IsType<CommandMapper>(container.GetExportedValue<ICommandMapper>());
-        Assert.IsType<ExecutableStepCreator>(container.GetExportedValue<IExecutableStepCreator>());
-        Assert.IsType<SessionService>(container.GetExportedValue<ISessionService>());
-        Assert.IsType<ExecutionService>(container.GetExportedValue<IExecutionService>());
+        Assert.IsType<USBCommunication>(_container.GetExportedValue<IInstrumentCommunication>());
+        Assert.IsType<Instrument>(_container.GetExportedValue<IInstrument>());
+        Assert.IsType<AlphaSimulator>(_container.GetExportedValue<ISimulator>());
+        Assert.IsType<ProtocolRunner>(_container.GetExportedValue<IProtocolRunner>());
+        Assert.IsType<CommandMapper>(_container.GetExportedValue<ICommandMapper>());
+        Assert.IsType<ExecutableStepCreator>(_container.GetExportedValue<IExecutableStepCreator>());
+        Assert.IsType<SessionService>(_container.GetExportedValue<ISessionService>());
+        Assert.IsType<ExecutionService>(_container.GetExportedValue<IExecutionService>());
     }
 
     [Fact]
     public void OnlyTheInstrumentIsSharedPerContainer()
     {
-        CompositionContainer container = new CompositionContainer(VarioskanLuxCatalog.Catalog);
-        Assert.Same(container.GetExportedValue<IInstrument>(), container.GetExportedValue<IInstrument>());
-        Assert.NotSame(container.GetExportedValue<IProtocolRunner>(), container.GetExportedValue<IProtocolRunner>());
+        Assert.Same(_container.GetExportedValue<IInstrument>(), _container.GetExportedValue<IInstrument>());
+        Assert.NotSame(_container.GetExportedValue<IProtocolRunner>(), _container.GetExportedValue<IProtocolRunner>());
     }
 
     [Fact]
